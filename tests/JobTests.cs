@@ -151,8 +151,7 @@ namespace TextProtector.Tests
             Unlock();
             Home.RadioButton2.Checked = true;
             var others = new[] { MySettingsProperty.Settings.A, MySettingsProperty.Settings.C, MySettingsProperty.Settings.D, MySettingsProperty.Settings.E };
-            Action<Form> type = f => ((Form3_Text)f).RichTextBox1.Text = "saved by " + f.Text;
-            Modal(Home.Button6.PerformClick, type, f => ((Form3_Text)f).Button4.PerformClick());
+            Modal(Home.Button6.PerformClick, f => ((Form3_Text)f).RichTextBox1.Text = "saved by " + f.Text, f => ((Form3_Text)f).Button4.PerformClick());
             Assert.Equal("saved by 001B", new MySettings().B);
 
             MySettingsProperty.Settings.B = "";
@@ -172,19 +171,20 @@ namespace TextProtector.Tests
             // Mono's RichTextBox pastes a paragraph break after the text: the texts are compared without it.
             Modal(Home.Button6.PerformClick, f =>
             {
-                var box = ((Form3_Text)f).RichTextBox1;
+                var text = (Form3_Text)f;
+                var box = text.RichTextBox1;
                 box.Text = "one two";
                 box.Select(0, 4);
-                ((Form3_Text)f).CutToolStripMenuItem.PerformClick();
+                text.CutToolStripMenuItem.PerformClick();
                 seen.Add(box.Text.Replace("\n", ""));
                 box.Select(box.TextLength, 0);
-                ((Form3_Text)f).PastrToolStripMenuItem.PerformClick();
+                text.PastrToolStripMenuItem.PerformClick();
                 seen.Add(box.Text.Replace("\n", ""));
-                ((Form3_Text)f).SelectAllToolStripMenuItem.PerformClick();
+                text.SelectAllToolStripMenuItem.PerformClick();
                 seen.Add(box.SelectedText.Replace("\n", ""));
-                ((Form3_Text)f).CopyToolStripMenuItem.PerformClick();
+                text.CopyToolStripMenuItem.PerformClick();
                 box.Select(box.TextLength, 0);
-                ((Form3_Text)f).PastrToolStripMenuItem.PerformClick();
+                text.PastrToolStripMenuItem.PerformClick();
                 seen.Add(box.Text.Replace("\n", ""));
             });
             Assert.Equal(new[] { "two", "twoone ", "twoone ", "twoone twoone " }, seen);
