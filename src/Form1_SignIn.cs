@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -213,7 +214,7 @@ namespace TextProtector
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(pwd.Text, MySettingsProperty.Settings.newpwd, false) == 0)
+            if (Operators.CompareString(PasswordHash(pwd.Text, MySettingsProperty.Settings.newpwd), MySettingsProperty.Settings.newpwd, false) == 0)
             {
                 MyProject.Forms.Form2_Home.GroupBox3.Enabled = true;
                 MyProject.Forms.Form2_Home.DataToolStripMenuItem.Enabled = true;
@@ -226,11 +227,21 @@ namespace TextProtector
                 pwd.Clear();
                 Close();
             }
-            else if (Operators.CompareString(pwd.Text, MySettingsProperty.Settings.newpwd, false) != 0)
+            else if (Operators.CompareString(PasswordHash(pwd.Text, MySettingsProperty.Settings.newpwd), MySettingsProperty.Settings.newpwd, false) != 0)
             {
                 Interaction.MsgBox("Login failed! Please check your Password and try again.", MsgBoxStyle.Critical, "Incorrect Password");
                 pwd.Clear();
                 pwd.Focus();
+            }
+        }
+
+        // newpwd holds "salt:hash" in Base64: the PBKDF2-SHA256 hash (100000 rounds) of the password with that salt.
+        private static string PasswordHash(string password, string newpwd)
+        {
+            string salt = newpwd.Split(':')[0];
+            using (var hash = new Rfc2898DeriveBytes(password, Convert.FromBase64String(salt), 100000, HashAlgorithmName.SHA256))
+            {
+                return salt + ":" + Convert.ToBase64String(hash.GetBytes(32));
             }
         }
 

@@ -103,6 +103,7 @@ namespace TextProtector.Tests
                 f => { TypeAndUnlock("1234")(f); field = ((Form1_SignIn)f).pwd.Text; }));
             Assert.Equal("", field);
             AssertLocked(false);
+            Assert.DoesNotContain("1234", MySettingsProperty.Settings.newpwd);
         }
 
         [Fact]

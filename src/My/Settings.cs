@@ -2,7 +2,7 @@ using System.Configuration;
 
 namespace TextProtector.My
 {
-    // The slots 001A-001E are user settings; the password is an application setting, set in TextProtector.exe.config.
+    // The slots 001A-001E are user settings; the password, as a salted hash, is an application setting, set in TextProtector.exe.config.
     internal sealed class MySettings : ApplicationSettingsBase
     {
         [UserScopedSetting()]
@@ -46,7 +46,7 @@ namespace TextProtector.My
         }
 
         [ApplicationScopedSetting()]
-        [DefaultSettingValue("1234")]
+        [DefaultSettingValue("HtHjc82bNB9iKHycpZG/7g==:DGHKcFumw4Jq3J18uVxWXh4r6X3ABGgOQOiD0vaK5Rk=")]
         public string newpwd
         {
             get { return (string)this["newpwd"]; }
