@@ -214,7 +214,8 @@ namespace TextProtector
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(PasswordHash(pwd.Text, MySettingsProperty.Settings.newpwd), MySettingsProperty.Settings.newpwd, false) == 0)
+            string typed = PasswordHash(pwd.Text, MySettingsProperty.Settings.newpwd);
+            if (Operators.CompareString(typed, MySettingsProperty.Settings.newpwd, false) == 0)
             {
                 MyProject.Forms.Form2_Home.GroupBox3.Enabled = true;
                 MyProject.Forms.Form2_Home.DataToolStripMenuItem.Enabled = true;
@@ -227,7 +228,7 @@ namespace TextProtector
                 pwd.Clear();
                 Close();
             }
-            else if (Operators.CompareString(PasswordHash(pwd.Text, MySettingsProperty.Settings.newpwd), MySettingsProperty.Settings.newpwd, false) != 0)
+            else if (Operators.CompareString(typed, MySettingsProperty.Settings.newpwd, false) != 0)
             {
                 Interaction.MsgBox("Login failed! Please check your Password and try again.", MsgBoxStyle.Critical, "Incorrect Password");
                 pwd.Clear();
