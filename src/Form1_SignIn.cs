@@ -56,7 +56,7 @@ namespace TextProtector
             // GroupBox2
             // 
             GroupBox2.Controls.Add(pwd);
-            GroupBox2.Font = new Font("Microsoft Sans Serif", 10.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            GroupBox2.Font = new Font("Microsoft Sans Serif", 10.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             GroupBox2.Location = new Point(12, 12);
             GroupBox2.Name = "GroupBox2";
             GroupBox2.Size = new Size(260, 60);
@@ -66,16 +66,16 @@ namespace TextProtector
             // 
             // pwd
             // 
-            pwd.Font = new Font("Microsoft Sans Serif", 16.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            pwd.Font = new Font("Microsoft Sans Serif", 16.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             pwd.Location = new Point(7, 19);
             pwd.Name = "pwd";
-            pwd.PasswordChar = Conversions.ToChar("*");
+            pwd.PasswordChar = '*';
             pwd.Size = new Size(246, 32);
             pwd.TabIndex = 1;
             // 
             // Button1
             // 
-            Button1.Font = new Font("Microsoft Sans Serif", 10.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Button1.Font = new Font("Microsoft Sans Serif", 10.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Button1.Location = new Point(12, 221);
             Button1.Name = "Button1";
             Button1.Size = new Size(260, 61);
@@ -85,7 +85,7 @@ namespace TextProtector
             // 
             // Button2
             // 
-            Button2.Font = new Font("Microsoft Sans Serif", 10.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Button2.Font = new Font("Microsoft Sans Serif", 10.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Button2.Location = new Point(12, 153);
             Button2.Name = "Button2";
             Button2.Size = new Size(260, 61);
