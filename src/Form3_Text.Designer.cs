@@ -48,7 +48,7 @@ namespace TextProtector
             EditToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             CutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             CopyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            PastrToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            PasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ToolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             SelectAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             MenuStrip1.SuspendLayout();
@@ -118,7 +118,7 @@ namespace TextProtector
             // 
             // EditToolStripMenuItem
             // 
-            EditToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { CutToolStripMenuItem, CopyToolStripMenuItem, PastrToolStripMenuItem, ToolStripSeparator1, SelectAllToolStripMenuItem });
+            EditToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { CutToolStripMenuItem, CopyToolStripMenuItem, PasteToolStripMenuItem, ToolStripSeparator1, SelectAllToolStripMenuItem });
             EditToolStripMenuItem.Name = "EditToolStripMenuItem";
             EditToolStripMenuItem.Size = new Size(39, 20);
             EditToolStripMenuItem.Text = "Edit";
@@ -135,11 +135,11 @@ namespace TextProtector
             CopyToolStripMenuItem.Size = new Size(122, 22);
             CopyToolStripMenuItem.Text = "Copy";
             // 
-            // PastrToolStripMenuItem
+            // PasteToolStripMenuItem
             // 
-            PastrToolStripMenuItem.Name = "PastrToolStripMenuItem";
-            PastrToolStripMenuItem.Size = new Size(122, 22);
-            PastrToolStripMenuItem.Text = "Paste";
+            PasteToolStripMenuItem.Name = "PasteToolStripMenuItem";
+            PasteToolStripMenuItem.Size = new Size(122, 22);
+            PasteToolStripMenuItem.Text = "Paste";
             // 
             // ToolStripSeparator1
             // 
@@ -391,27 +391,27 @@ namespace TextProtector
             }
         }
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem PastrToolStripMenuItem
+        internal virtual System.Windows.Forms.ToolStripMenuItem PasteToolStripMenuItem
         {
             get
             {
-                return _PastrToolStripMenuItem;
+                return _PasteToolStripMenuItem;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _PastrToolStripMenuItem;
+                var withBlock = _PasteToolStripMenuItem;
                 if (withBlock is object)
                 {
-                    withBlock.Click -= PastrToolStripMenuItem_Click;
+                    withBlock.Click -= PasteToolStripMenuItem_Click;
                 }
 
-                _PastrToolStripMenuItem = value;
-                withBlock = _PastrToolStripMenuItem;
+                _PasteToolStripMenuItem = value;
+                withBlock = _PasteToolStripMenuItem;
                 if (withBlock is object)
                 {
-                    withBlock.Click += PastrToolStripMenuItem_Click;
+                    withBlock.Click += PasteToolStripMenuItem_Click;
                 }
             }
         }
@@ -485,8 +485,8 @@ namespace TextProtector
         [AccessedThroughProperty("CopyToolStripMenuItem")]
         private System.Windows.Forms.ToolStripMenuItem _CopyToolStripMenuItem;
 
-        [AccessedThroughProperty("PastrToolStripMenuItem")]
-        private System.Windows.Forms.ToolStripMenuItem _PastrToolStripMenuItem;
+        [AccessedThroughProperty("PasteToolStripMenuItem")]
+        private System.Windows.Forms.ToolStripMenuItem _PasteToolStripMenuItem;
 
         [AccessedThroughProperty("SelectAllToolStripMenuItem")]
         private System.Windows.Forms.ToolStripMenuItem _SelectAllToolStripMenuItem;

@@ -123,7 +123,7 @@ namespace TextProtector
             RichTextBox1.Copy();
         }
 
-        private void PastrToolStripMenuItem_Click(object sender, EventArgs e)
+        private void PasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RichTextBox1.Paste();
         }

@@ -179,13 +179,13 @@ namespace TextProtector.Tests
                 text.CutToolStripMenuItem.PerformClick();
                 seen.Add(box.Text.Replace("\n", ""));
                 box.Select(box.TextLength, 0);
-                text.PastrToolStripMenuItem.PerformClick();
+                text.PasteToolStripMenuItem.PerformClick();
                 seen.Add(box.Text.Replace("\n", ""));
                 text.SelectAllToolStripMenuItem.PerformClick();
                 seen.Add(box.SelectedText.Replace("\n", ""));
                 text.CopyToolStripMenuItem.PerformClick();
                 box.Select(box.TextLength, 0);
-                text.PastrToolStripMenuItem.PerformClick();
+                text.PasteToolStripMenuItem.PerformClick();
                 seen.Add(box.Text.Replace("\n", ""));
             });
             Assert.Equal(new[] { "two", "twoone ", "twoone ", "twoone twoone " }, seen);
