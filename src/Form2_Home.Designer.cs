@@ -240,17 +240,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _LoginToolStripMenuItem1;
-                if (withBlock is object)
+                if (_LoginToolStripMenuItem1 is object)
                 {
-                    withBlock.Click -= Button2_Click;
+                    _LoginToolStripMenuItem1.Click -= Button2_Click;
                 }
 
                 _LoginToolStripMenuItem1 = value;
-                withBlock = _LoginToolStripMenuItem1;
-                if (withBlock is object)
+                if (_LoginToolStripMenuItem1 is object)
                 {
-                    withBlock.Click += Button2_Click;
+                    _LoginToolStripMenuItem1.Click += Button2_Click;
                 }
             }
         }
@@ -265,17 +263,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _LogoutToolStripMenuItem;
-                if (withBlock is object)
+                if (_LogoutToolStripMenuItem is object)
                 {
-                    withBlock.Click -= LogoutToolStripMenuItem_Click;
+                    _LogoutToolStripMenuItem.Click -= LogoutToolStripMenuItem_Click;
                 }
 
                 _LogoutToolStripMenuItem = value;
-                withBlock = _LogoutToolStripMenuItem;
-                if (withBlock is object)
+                if (_LogoutToolStripMenuItem is object)
                 {
-                    withBlock.Click += LogoutToolStripMenuItem_Click;
+                    _LogoutToolStripMenuItem.Click += LogoutToolStripMenuItem_Click;
                 }
             }
         }
@@ -290,17 +286,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _DataToolStripMenuItem;
-                if (withBlock is object)
+                if (_DataToolStripMenuItem is object)
                 {
-                    withBlock.Click -= Button6_Click;
+                    _DataToolStripMenuItem.Click -= Button6_Click;
                 }
 
                 _DataToolStripMenuItem = value;
-                withBlock = _DataToolStripMenuItem;
-                if (withBlock is object)
+                if (_DataToolStripMenuItem is object)
                 {
-                    withBlock.Click += Button6_Click;
+                    _DataToolStripMenuItem.Click += Button6_Click;
                 }
             }
         }
@@ -329,17 +323,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _Button2;
-                if (withBlock is object)
+                if (_Button2 is object)
                 {
-                    withBlock.Click -= Button2_Click;
+                    _Button2.Click -= Button2_Click;
                 }
 
                 _Button2 = value;
-                withBlock = _Button2;
-                if (withBlock is object)
+                if (_Button2 is object)
                 {
-                    withBlock.Click += Button2_Click;
+                    _Button2.Click += Button2_Click;
                 }
             }
         }
@@ -438,17 +430,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _Button6;
-                if (withBlock is object)
+                if (_Button6 is object)
                 {
-                    withBlock.Click -= Button6_Click;
+                    _Button6.Click -= Button6_Click;
                 }
 
                 _Button6 = value;
-                withBlock = _Button6;
-                if (withBlock is object)
+                if (_Button6 is object)
                 {
-                    withBlock.Click += Button6_Click;
+                    _Button6.Click += Button6_Click;
                 }
             }
         }

@@ -184,17 +184,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _RichTextBox1;
-                if (withBlock is object)
+                if (_RichTextBox1 is object)
                 {
-                    withBlock.TextChanged -= RichTextBox1_TextChanged_1;
+                    _RichTextBox1.TextChanged -= RichTextBox1_TextChanged_1;
                 }
 
                 _RichTextBox1 = value;
-                withBlock = _RichTextBox1;
-                if (withBlock is object)
+                if (_RichTextBox1 is object)
                 {
-                    withBlock.TextChanged += RichTextBox1_TextChanged_1;
+                    _RichTextBox1.TextChanged += RichTextBox1_TextChanged_1;
                 }
             }
         }
@@ -209,17 +207,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _Button4;
-                if (withBlock is object)
+                if (_Button4 is object)
                 {
-                    withBlock.Click -= Button4_Click_1;
+                    _Button4.Click -= Button4_Click_1;
                 }
 
                 _Button4 = value;
-                withBlock = _Button4;
-                if (withBlock is object)
+                if (_Button4 is object)
                 {
-                    withBlock.Click += Button4_Click_1;
+                    _Button4.Click += Button4_Click_1;
                 }
             }
         }
@@ -234,17 +230,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _Button5;
-                if (withBlock is object)
+                if (_Button5 is object)
                 {
-                    withBlock.Click -= Button5_Click;
+                    _Button5.Click -= Button5_Click;
                 }
 
                 _Button5 = value;
-                withBlock = _Button5;
-                if (withBlock is object)
+                if (_Button5 is object)
                 {
-                    withBlock.Click += Button5_Click;
+                    _Button5.Click += Button5_Click;
                 }
             }
         }
@@ -287,17 +281,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _SaveToolStripMenuItem;
-                if (withBlock is object)
+                if (_SaveToolStripMenuItem is object)
                 {
-                    withBlock.Click -= SaveToolStripMenuItem_Click;
+                    _SaveToolStripMenuItem.Click -= SaveToolStripMenuItem_Click;
                 }
 
                 _SaveToolStripMenuItem = value;
-                withBlock = _SaveToolStripMenuItem;
-                if (withBlock is object)
+                if (_SaveToolStripMenuItem is object)
                 {
-                    withBlock.Click += SaveToolStripMenuItem_Click;
+                    _SaveToolStripMenuItem.Click += SaveToolStripMenuItem_Click;
                 }
             }
         }
@@ -312,17 +304,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _ExitToolStripMenuItem;
-                if (withBlock is object)
+                if (_ExitToolStripMenuItem is object)
                 {
-                    withBlock.Click -= ExitToolStripMenuItem_Click;
+                    _ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
                 }
 
                 _ExitToolStripMenuItem = value;
-                withBlock = _ExitToolStripMenuItem;
-                if (withBlock is object)
+                if (_ExitToolStripMenuItem is object)
                 {
-                    withBlock.Click += ExitToolStripMenuItem_Click;
+                    _ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
                 }
             }
         }
@@ -351,17 +341,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _CutToolStripMenuItem;
-                if (withBlock is object)
+                if (_CutToolStripMenuItem is object)
                 {
-                    withBlock.Click -= CutToolStripMenuItem_Click;
+                    _CutToolStripMenuItem.Click -= CutToolStripMenuItem_Click;
                 }
 
                 _CutToolStripMenuItem = value;
-                withBlock = _CutToolStripMenuItem;
-                if (withBlock is object)
+                if (_CutToolStripMenuItem is object)
                 {
-                    withBlock.Click += CutToolStripMenuItem_Click;
+                    _CutToolStripMenuItem.Click += CutToolStripMenuItem_Click;
                 }
             }
         }
@@ -376,17 +364,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _CopyToolStripMenuItem;
-                if (withBlock is object)
+                if (_CopyToolStripMenuItem is object)
                 {
-                    withBlock.Click -= CopyToolStripMenuItem_Click;
+                    _CopyToolStripMenuItem.Click -= CopyToolStripMenuItem_Click;
                 }
 
                 _CopyToolStripMenuItem = value;
-                withBlock = _CopyToolStripMenuItem;
-                if (withBlock is object)
+                if (_CopyToolStripMenuItem is object)
                 {
-                    withBlock.Click += CopyToolStripMenuItem_Click;
+                    _CopyToolStripMenuItem.Click += CopyToolStripMenuItem_Click;
                 }
             }
         }
@@ -401,17 +387,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _PasteToolStripMenuItem;
-                if (withBlock is object)
+                if (_PasteToolStripMenuItem is object)
                 {
-                    withBlock.Click -= PasteToolStripMenuItem_Click;
+                    _PasteToolStripMenuItem.Click -= PasteToolStripMenuItem_Click;
                 }
 
                 _PasteToolStripMenuItem = value;
-                withBlock = _PasteToolStripMenuItem;
-                if (withBlock is object)
+                if (_PasteToolStripMenuItem is object)
                 {
-                    withBlock.Click += PasteToolStripMenuItem_Click;
+                    _PasteToolStripMenuItem.Click += PasteToolStripMenuItem_Click;
                 }
             }
         }
@@ -426,17 +410,15 @@ namespace TextProtector
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _SelectAllToolStripMenuItem;
-                if (withBlock is object)
+                if (_SelectAllToolStripMenuItem is object)
                 {
-                    withBlock.Click -= SelectAllToolStripMenuItem_Click;
+                    _SelectAllToolStripMenuItem.Click -= SelectAllToolStripMenuItem_Click;
                 }
 
                 _SelectAllToolStripMenuItem = value;
-                withBlock = _SelectAllToolStripMenuItem;
-                if (withBlock is object)
+                if (_SelectAllToolStripMenuItem is object)
                 {
-                    withBlock.Click += SelectAllToolStripMenuItem_Click;
+                    _SelectAllToolStripMenuItem.Click += SelectAllToolStripMenuItem_Click;
                 }
             }
         }
